@@ -148,7 +148,7 @@ public sealed partial class PrecompiledSerializer : TypeModel
     /// is the instance to fill, or null when a new one should be made. An unknown key falls through
     /// and returns null; no exception is thrown.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Keys 0 to 106 cover message and record classes and are cast straight from value. Keys
         // 107 to 119 cover enums and go through helpers, because an enum cannot be cast from a
